@@ -570,4 +570,17 @@ public partial class pubvar  {
 		// matches, this is 0.
 		myint = m;
   	}
+
+	// 複製字庫: entry from of mydic2 into slot to of mydic, every column
+	private void copyDict2Dict( int from, int to ){
+		mydic.wid[ to ] = mydic2.wid[ from ];
+		mydic.rankx[ to ] = mydic2.rankx[ from ];
+		mydic.engword[ to ] = mydic2.engword[ from ];
+		mydic.chnword[ to ] = mydic2.chnword[ from ];
+		mydic.fn[ to ] = mydic2.fn[ from ];
+		mydic.avoiditems[ to ] = mydic2.avoiditems[ from ];
+		mydic.preferitems[ to ] = mydic2.preferitems[ from ];
+		mydic.flag[ to ] = mydic2.flag[ from ];
+		mydic.num[ to ] = mydic2.num[ from ];
+	}
 }
