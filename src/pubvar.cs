@@ -273,7 +273,7 @@ public partial class pubvar {
 
     //------題目亂數問題------使用前先初始化
     public static int myint = TotalNumVoc + 1; // 數字， 求出單字表的數量
-    public static int myinttmp;
+    public static int myinttmp = myint; // initMydic 每次從單字表的全範圍重新篩選
 
     //------題目區域數字------
     public static int halfTotalNumVoc = TotalNumVoc / 2 - 1;

@@ -19,4 +19,22 @@ public class pubvarTests {
 		Assert.Equal( 121 / 255f, c.g );
 		Assert.Equal( 1f, c.a );
 	}
+
+	[Fact]
+	public void wordBankKeepsTheEntriesOfTheLevel(){
+		new pubvar().initMydic( 0 );
+		Assert.Equal( 467, pubvar.myint );
+		Assert.Equal( new object[]{ 1, "degree", "(n.)度", "", "degassing,deposit" },
+			new object[]{ pubvar.mydic.wid[1], pubvar.mydic.engword[1], pubvar.mydic.chnword[1], pubvar.mydic.avoiditems[1], pubvar.mydic.preferitems[1] } );
+		Assert.Equal( "tornado", pubvar.mydic.engword[466] );
+		Assert.Null( pubvar.mydic.engword[0] );
+		// no entry has rank 10, and a level outside 0 to 4 matches no case
+		new pubvar().initMydic( 3 );
+		Assert.Equal( 0, pubvar.myint );
+		new pubvar().initMydic( 7 );
+		Assert.Equal( 0, pubvar.myint );
+		// the next call filters over the whole table again
+		new pubvar().initMydic( 0 );
+		Assert.Equal( 467, pubvar.myint );
+	}
 }
