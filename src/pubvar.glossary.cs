@@ -474,11 +474,11 @@ public partial class pubvar  {
 	};
 
   	/// <summary>
-  	/// Fills mydic2 from the glossary table, then copies the entries that match level x to the
+  	/// Fills mydic2 from the glossary table, then copies the entries that match the level to the
   	/// front through copyDict2Dict and stores how many were kept in myint. The fill always happens
   	/// before the filter, so each call starts from the full table.
   	/// </summary>
-  	public void initMydic( int x ){
+  	public void initMydic( int level ){
 		// m counts how many entries pass the level filter, starting at 0.
 		int m = 0;
 		// myint is reset from myinttmp before the fill, so a repeated call filters over the same
@@ -517,9 +517,9 @@ public partial class pubvar  {
 		// returns.
 		for (i = 0; i < myint; i++)
 		{
-		   // x selects the difficulty level. Any value other than 0 to 4 matches no case, so
+		   // level selects the difficulty. Any value other than 0 to 4 matches no case, so
 		   // nothing is copied and myint ends at 0.
-		   switch (x)
+		   switch (level)
 		   {
 		      case 4:
 		         // Level 4 keeps only entries whose rank is exactly 20.
