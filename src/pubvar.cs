@@ -34,7 +34,7 @@ public partial class pubvar {
 	public static int TotalNumVoc = 466; // 單字表的總單詞數, 總共466個單字
 
     // 判斷分項視窗被按掉的表格
-    public static bool[] MydoWindow=new bool[6];
+    public static bool[] MydoWindow=new bool[NumOfBars1];
     public static int myGrade = 302001;//測驗系統等級
 
 	//認證
@@ -279,7 +279,7 @@ public partial class pubvar {
     public static int halfTotalNumVoc = TotalNumVoc / 2 - 1;
 
 	/// <summary>
-	/// mypick below allocates 6*mypicknum = 6 × 101 = 606 entries per array, and numWdLearn is
+	/// mypick below allocates NumOfBars1*mypicknum = 6 × 101 = 606 entries per array, and numWdLearn is
 	/// computed from this as 100. It must stay declared above both, because static field
 	/// initialisers run in textual order.
 	/// </summary>
@@ -326,18 +326,18 @@ public partial class pubvar {
 	//----測驗畫面的資料------
 	
 	public static pickeditems mypick = new pickeditems( 
-		new int[6*mypicknum],
-		new int[6*mypicknum],
-		new bool[6*mypicknum],
-		new string[6*mypicknum],
-		new int[6*mypicknum],
-		new string[6*mypicknum],
-		new int[6*mypicknum],
-		new string[6*mypicknum],
-		new int[6*mypicknum],
-		new string[6*mypicknum],
-		new int[6*mypicknum],
-		new string[6*mypicknum]
+		new int[NumOfBars1*mypicknum],
+		new int[NumOfBars1*mypicknum],
+		new bool[NumOfBars1*mypicknum],
+		new string[NumOfBars1*mypicknum],
+		new int[NumOfBars1*mypicknum],
+		new string[NumOfBars1*mypicknum],
+		new int[NumOfBars1*mypicknum],
+		new string[NumOfBars1*mypicknum],
+		new int[NumOfBars1*mypicknum],
+		new string[NumOfBars1*mypicknum],
+		new int[NumOfBars1*mypicknum],
+		new string[NumOfBars1*mypicknum]
 	);
 
 	//------輸入框------
